@@ -1,7 +1,7 @@
 using Stride.Core.Mathematics;
 using VL.Lib.Collections;
 
-namespace IO.PLY
+namespace _VL_IO_PLY_.IO.PLY
 {
     public interface IAdaptiveAsciiVertices<T>
     {

@@ -1,5 +1,4 @@
 using Stride.Core;
-using Stride.Core.IO;
 using Stride.Core.Mathematics;
 using Stride.Graphics;
 using Stride.Rendering;
@@ -13,7 +12,7 @@ using VL.Core.CompilerServices;
 using VL.Lib.Collections;
 
 
-namespace VL.IO.PLY
+namespace _VL_IO_PLY_.IO.PLY
 {
 	#region Custom Data Types
 
