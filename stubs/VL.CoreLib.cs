@@ -78,8 +78,6 @@ namespace VL.Lib.Text
         internal static Encodings Default { get; } = new Encodings(new UTF8Encoding(false));
 
         internal System.Text.Encoding Encoding { get; }
-
-        public override string ToString() => Encoding.WebName;
     }
 }
 

@@ -119,5 +119,34 @@ namespace VL.IO.PLY.Tests
             Step(other, true, true, () => vertices.Count == 0 && faces.Count == 0);
             ((IDisposable)node).Dispose();
         }
+        [Fact]
+        public void MissingOrBrokenFiles_CompleteNothing_AndALaterReadStillArrives()
+        {
+            var missing = new LibPath(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "vl-io-ply-missing-" + Guid.NewGuid().ToString("N") + ".ply"));
+            var whole = BinarySquare("float", false);
+            var truncated = new LibPath(TempFile(whole.Take(whole.Length - 20).ToArray()));
+            using var host = new AppHost().MakeCurrentIfNone();
+            var node = PLYReader_XYZ_RcyeQFLZRPdPU3RdUWKQZx.Create(NodeContext.CurrentRoot);
+            Spread<Vector3> vertices = null;
+            bool Frame(LibPath at, bool read)
+            {
+                node = node.Update(at, false, read, out vertices, out _, out _, out _, out _, out _, out var completed, out _, out _);
+                return completed;
+            }
+
+            foreach (var broken in new[] { missing, truncated })
+            {
+                Assert.False(Frame(broken, true));
+                for (int frame = 0; frame < 10; frame++, System.Threading.Thread.Sleep(16))
+                    Assert.False(Frame(broken, false));
+            }
+
+            var read = true;
+            RunFrames(() => { var completed = Frame(ColorSquarePath, read); read = false; return completed; });
+            ((IDisposable)node).Dispose();
+            Assert.Equal(Square, vertices);
+        }
+
+        private static readonly LibPath ColorSquarePath = new LibPath(TempFile(Encoding.ASCII.GetBytes(AsciiColorSquare())));
     }
 }
