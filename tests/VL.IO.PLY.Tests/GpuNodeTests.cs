@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Text;
 using Stride.Core.Mathematics;
 using Stride.Graphics;
 using Stride.Rendering;
@@ -8,15 +7,12 @@ using VL.Core;
 using Xunit;
 using _VL_IO_PLY_.IO.PLY;
 using static VL.IO.PLY.Tests.PlyFiles;
-using LibPath = VL.Lib.IO.Path;
 
 namespace VL.IO.PLY.Tests
 {
     /// <summary>The reader nodes that hand what they read to the GPU stand-ins: buffers and a mesh.</summary>
     public class GpuNodeTests
     {
-        private static readonly LibPath ColorSquare = new LibPath(TempFile(Encoding.ASCII.GetBytes(AsciiColorSquare())));
-
         [Fact]
         public void XYZ_Buffer_HoldsThePointsWithWOne()
         {
@@ -26,7 +22,7 @@ namespace VL.IO.PLY.Tests
 
             RunFrames(() =>
             {
-                node = node.Update(ColorSquare, false, true, out buffer, out _, out _, out _, out _, out _, out _, out _, out var completed);
+                node = node.Update(ColorSquareFile, false, true, out buffer, out _, out _, out _, out _, out _, out _, out _, out var completed);
                 return completed;
             });
             ((IDisposable)node).Dispose();
@@ -44,7 +40,7 @@ namespace VL.IO.PLY.Tests
 
             RunFrames(() =>
             {
-                node = node.Update(ColorSquare, false, true, out points, out colors, out _, out _, out _, out _, out _, out _, out _, out var completed);
+                node = node.Update(ColorSquareFile, false, true, out points, out colors, out _, out _, out _, out _, out _, out _, out _, out var completed);
                 return completed;
             });
             ((IDisposable)node).Dispose();
@@ -62,7 +58,7 @@ namespace VL.IO.PLY.Tests
 
             RunFrames(() =>
             {
-                node = node.Update(ColorSquare, false, true, PrimitiveType.TriangleList, out mesh, out _, out _, out _, out _, out _, out _, out var completed);
+                node = node.Update(ColorSquareFile, false, true, PrimitiveType.TriangleList, out mesh, out _, out _, out _, out _, out _, out _, out var completed);
                 return completed;
             });
             ((IDisposable)node).Dispose();

@@ -31,6 +31,9 @@ namespace VL.IO.PLY.Tests
             return (AsciiColorHeader + string.Join("\n", lines) + "\n").Replace("\n", lineEnd);
         }
 
+        /// <summary>The ASCII colour square, written once for the node tests that only read it.</summary>
+        public static readonly VL.Lib.IO.Path ColorSquareFile = new VL.Lib.IO.Path(TempFile(Encoding.ASCII.GetBytes(AsciiColorSquare())));
+
         public static string AsciiNormalSquare() =>
             "ply\nformat ascii 1.0\nelement vertex 4\n" +
             "property float x\nproperty float y\nproperty float z\nproperty float nx\nproperty float ny\nproperty float nz\n" +

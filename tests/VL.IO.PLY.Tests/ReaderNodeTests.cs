@@ -18,7 +18,7 @@ namespace VL.IO.PLY.Tests
         [Fact]
         public void XYZ_ReadsAnAsciiFile()
         {
-            var path = new LibPath(TempFile(Encoding.ASCII.GetBytes(AsciiColorSquare())));
+            var path = ColorSquareFile;
             using var host = new AppHost().MakeCurrentIfNone();
             var node = PLYReader_XYZ_RcyeQFLZRPdPU3RdUWKQZx.Create(NodeContext.CurrentRoot);
             Spread<Vector3> vertices = null;
@@ -142,11 +142,9 @@ namespace VL.IO.PLY.Tests
             }
 
             var read = true;
-            RunFrames(() => { var completed = Frame(ColorSquarePath, read); read = false; return completed; });
+            RunFrames(() => { var completed = Frame(ColorSquareFile, read); read = false; return completed; });
             ((IDisposable)node).Dispose();
             Assert.Equal(Square, vertices);
         }
-
-        private static readonly LibPath ColorSquarePath = new LibPath(TempFile(Encoding.ASCII.GetBytes(AsciiColorSquare())));
     }
 }
