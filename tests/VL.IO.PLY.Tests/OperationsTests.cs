@@ -36,6 +36,11 @@ namespace VL.IO.PLY.Tests
             Assert.Equal(new[] { "made by a test", "second line" }, header.Comments);
             Assert.Equal(new[] { "generated" }, header.Object_Infos);
             Assert.StartsWith("0 0 0 255 0 0\n", System.Text.Encoding.ASCII.GetString(body.ToArray()));
+
+            // Only the leading keyword is taken off: the text may say "comment " itself.
+            var (quoting, _, _) = ReadAndParseHeader(Bytes("ply\nformat ascii 1.0\ncomment a comment on comments\nobj_info see obj_info \nend_header\n"));
+            Assert.Equal(new[] { "a comment on comments" }, quoting.Comments);
+            Assert.Equal(new[] { "see obj_info " }, quoting.Object_Infos);
         }
 
         [Fact]

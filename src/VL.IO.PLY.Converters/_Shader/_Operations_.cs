@@ -888,7 +888,7 @@ namespace _VL_IO_PLY_.IO.PLY
                     if (matches)
                     {
                         string stripped;
-                        _CoreLibBasics_.Primitive.String._Operations_.Replace(line, Identifier_In, "", out stripped);
+                        stripped = line.Substring(Identifier_In.Length);
                         text = stripped;
                         int incremented;
                         _CoreLibBasics_.Primitive.Integer32._Operations_.Inc(offset, out incremented);
