@@ -32,7 +32,7 @@ initializer.Configure(appHost);
 var path = new VL.Lib.IO.Path(args[1]);
 var reverse = args.Length > 2 && args[2] == "reverse";
 var context = NodeContext.CurrentRoot;
-var application = VL_IO_PLYApplication_Btv3h8o7axdLz4JkaGhpZQ.Create(context);
+var application = VL_IO_PLYApplication_Btk1q7q3fnjEq3MdgTinBU.Create(context);
 
 PLYHeader_R header = null;
 Spread<string> comments = null, objectInfos = null, names = null, types = null;
@@ -46,7 +46,7 @@ switch (args[0])
 {
     case "XYZ":
     {
-        var reader = PLYReader_XYZ_RcyeQFLZRPdPU3RdUWKQZx.Create(context);
+        var reader = PLYReader_XYZ_RcusATXZIVxCD5WvDWBQFg.Create(context);
         Spread<Vector3> vertices = null;
         node = reader;
         update = read => reader = reader.Update(path, reverse, read, out vertices, out bounds, out faces, out header, out comments, out objectInfos, out completed, out names, out types);
@@ -55,7 +55,7 @@ switch (args[0])
     }
     case "XYZ RGB":
     {
-        var reader = PLYReader_XYZ_RGB_HE72PVu1FYEMsGaSMaXQWZ.Create(context);
+        var reader = PLYReader_XYZ_RGB_HE32JWb4IWTNiHuFOeXNZZ.Create(context);
         Spread<Vector3> points = null;
         Spread<Color4> colors = null;
         node = reader;
@@ -65,7 +65,7 @@ switch (args[0])
     }
     case "XYZ Normals":
     {
-        var reader = PLYReader_XYZ_Normals_JpJ9Ox2O8ztP6kwuGFF0gE.Create(context);
+        var reader = PLYReader_XYZ_Normals_JpX2Se5R2fnX2eteZNQ7nE.Create(context);
         Spread<Vector3> points = null, normals = null;
         node = reader;
         update = read => reader = reader.Update(path, reverse, read, out points, out normals, out bounds, out faces, out header, out comments, out objectInfos, out names, out types, out completed);
@@ -83,7 +83,7 @@ switch (args[0])
     }
     case "XYZ RGB Buffer":
     {
-        var reader = PLYReader_XYZ_RGB_Buffer_ARSE9Yw3aeYLNHr3TGz5An.Create(context);
+        var reader = PLYReader_XYZ_RGB_Buffer_ARQB5Ks4yzKJMKn1NRw9Rt.Create(context);
         Stride.Graphics.Buffer points = null, colors = null;
         node = reader;
         update = read => reader = reader.Update(path, reverse, read, out points, out colors, out bounds, out faces, out header, out comments, out objectInfos, out names, out types, out completed);
@@ -92,7 +92,7 @@ switch (args[0])
     }
     case "Mesh":
     {
-        var reader = PLYReader_Mesh_G5CKqXTZVYhOhF53Xi1so7.Create(context);
+        var reader = PLYReader_Mesh_G5AGeBLQAOuKtI50Dd0du5.Create(context);
         Mesh mesh = null;
         node = reader;
         update = read => reader = reader.Update(path, reverse, read, PrimitiveType.TriangleList, out mesh, out bounds, out header, out comments, out objectInfos, out names, out types, out completed);

@@ -35,7 +35,7 @@ namespace VL.IO.PLY.Tests
         public void XYZ_RGB_Buffer_HoldsThePointsAndTheColors()
         {
             using var host = new AppHost().MakeCurrentIfNone();
-            var node = PLYReader_XYZ_RGB_Buffer_ARSE9Yw3aeYLNHr3TGz5An.Create(NodeContext.CurrentRoot);
+            var node = PLYReader_XYZ_RGB_Buffer_ARQB5Ks4yzKJMKn1NRw9Rt.Create(NodeContext.CurrentRoot);
             global::Stride.Graphics.Buffer points = null, colors = null;
 
             RunFrames(() =>
@@ -53,7 +53,7 @@ namespace VL.IO.PLY.Tests
         public void Mesh_HoldsVerticesWithGeneratedNormalsFacesTopologyAndBounds()
         {
             using var host = new AppHost().MakeCurrentIfNone();
-            var node = PLYReader_Mesh_G5CKqXTZVYhOhF53Xi1so7.Create(NodeContext.CurrentRoot);
+            var node = PLYReader_Mesh_G5AGeBLQAOuKtI50Dd0du5.Create(NodeContext.CurrentRoot);
             Mesh mesh = null;
 
             RunFrames(() =>

@@ -20,7 +20,7 @@ namespace VL.IO.PLY.Tests
         {
             var path = ColorSquareFile;
             using var host = new AppHost().MakeCurrentIfNone();
-            var node = PLYReader_XYZ_RcyeQFLZRPdPU3RdUWKQZx.Create(NodeContext.CurrentRoot);
+            var node = PLYReader_XYZ_RcusATXZIVxCD5WvDWBQFg.Create(NodeContext.CurrentRoot);
             Spread<Vector3> vertices = null;
             Spread<int> faces = null;
             PLYHeader_R header = null;
@@ -48,7 +48,7 @@ namespace VL.IO.PLY.Tests
             var file = BinarySquare("float", true, "property uchar red\nproperty uchar green\nproperty uchar blue\n", (body, i) => body.Bytes(SquareColors[i]));
             var path = new LibPath(TempFile(file));
             using var host = new AppHost().MakeCurrentIfNone();
-            var node = PLYReader_XYZ_RGB_HE72PVu1FYEMsGaSMaXQWZ.Create(NodeContext.CurrentRoot);
+            var node = PLYReader_XYZ_RGB_HE32JWb4IWTNiHuFOeXNZZ.Create(NodeContext.CurrentRoot);
             Spread<Vector3> points = null;
             Spread<Color4> colors = null;
             Spread<int> faces = null;
@@ -74,7 +74,7 @@ namespace VL.IO.PLY.Tests
         {
             var path = new LibPath(TempFile(Encoding.ASCII.GetBytes(AsciiNormalSquare())));
             using var host = new AppHost().MakeCurrentIfNone();
-            var node = PLYReader_XYZ_Normals_JpJ9Ox2O8ztP6kwuGFF0gE.Create(NodeContext.CurrentRoot);
+            var node = PLYReader_XYZ_Normals_JpX2Se5R2fnX2eteZNQ7nE.Create(NodeContext.CurrentRoot);
             Spread<Vector3> points = null, normals = null;
 
             RunFrames(() =>
@@ -94,7 +94,7 @@ namespace VL.IO.PLY.Tests
             var file = TempFile(Encoding.ASCII.GetBytes(AsciiColorSquare()));
             var path = new LibPath(file);
             using var host = new AppHost().MakeCurrentIfNone();
-            var node = PLYReader_XYZ_RcyeQFLZRPdPU3RdUWKQZx.Create(NodeContext.CurrentRoot);
+            var node = PLYReader_XYZ_RcusATXZIVxCD5WvDWBQFg.Create(NodeContext.CurrentRoot);
             Spread<Vector3> vertices = null;
             Spread<int> faces = null;
             // Read is set in the first frame of each step only, as a bang.
@@ -126,7 +126,7 @@ namespace VL.IO.PLY.Tests
             var whole = BinarySquare("float", false);
             var truncated = new LibPath(TempFile(whole.Take(whole.Length - 20).ToArray()));
             using var host = new AppHost().MakeCurrentIfNone();
-            var node = PLYReader_XYZ_RcyeQFLZRPdPU3RdUWKQZx.Create(NodeContext.CurrentRoot);
+            var node = PLYReader_XYZ_RcusATXZIVxCD5WvDWBQFg.Create(NodeContext.CurrentRoot);
             Spread<Vector3> vertices = null;
             bool Frame(LibPath at, bool read)
             {
