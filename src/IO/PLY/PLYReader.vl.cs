@@ -2,7 +2,7 @@ namespace _VL_IO_PLY_.IO.PLY
 {
     [System.Serializable]
     [VL.Core.CompilerServices.NameAttribute("PLYReader")]
-    [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)8)]
+    [VL.Core.CompilerServices.SmellAttribute(VL.Core.SymbolSmell.Internal)]
     [VL.AppServices.CompilerServices.ElementAttribute(TracingId = 281861u, DocumentId = "E3IcrP1C8NQL8Dyq9Idghb", PersistentId = "AfSBUI3HW0nSNmU58ge3Hh", Name = "PLYReader")]
     public sealed class PLYReader_AfSBUI3HW0nSNmU58ge3Hh<T> : VL.Core.PatchedObject<PLYReader_AfSBUI3HW0nSNmU58ge3Hh<T>>, System.IDisposable
     {
