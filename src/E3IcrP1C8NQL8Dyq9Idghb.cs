@@ -195,7 +195,7 @@ namespace _VL_IO_PLY_
         {
             System.ReadOnlyMemory<global::Stride.Core.Mathematics.Vector4> Result_OutResult = default(System.ReadOnlyMemory<global::Stride.Core.Mathematics.Vector4>);
             
-            Result_OutResult = global::VL.Lib.MemoryUtils.AsReadOnlyMemory<global::Stride.Core.Mathematics.Vector4>( (global::System.Collections.Generic.IReadOnlyList<global::Stride.Core.Mathematics.Vector4>)Input_In);
+            Result_OutResult = global::VL.Lib.MemoryUtils.AsReadOnlyMemory<global::Stride.Core.Mathematics.Vector4>( Input_In);
             Result_Out = Result_OutResult;
         }
         public void CreateDefault(  out global::_VL_IO_PLY_.IO.PLY.PLYData_R<global::_VL_IO_PLY_.IO.PLY.V4P_RGB_R> Output_Out)
@@ -248,7 +248,7 @@ namespace _VL_IO_PLY_
         {
             System.ReadOnlyMemory<global::Stride.Core.Mathematics.Color4> Result_OutResult = default(System.ReadOnlyMemory<global::Stride.Core.Mathematics.Color4>);
             
-            Result_OutResult = global::VL.Lib.MemoryUtils.AsReadOnlyMemory<global::Stride.Core.Mathematics.Color4>( (global::System.Collections.Generic.IReadOnlyList<global::Stride.Core.Mathematics.Color4>)Input_In);
+            Result_OutResult = global::VL.Lib.MemoryUtils.AsReadOnlyMemory<global::Stride.Core.Mathematics.Color4>( Input_In);
             Result_Out = Result_OutResult;
         }
         public void CreateDefault(  out System.Boolean Output_Out)
@@ -276,7 +276,7 @@ namespace _VL_IO_PLY_
         {
             System.ReadOnlyMemory<global::Stride.Graphics.VertexPositionNormalTexture> Result_OutResult = default(System.ReadOnlyMemory<global::Stride.Graphics.VertexPositionNormalTexture>);
             
-            Result_OutResult = global::VL.Lib.MemoryUtils.AsReadOnlyMemory<global::Stride.Graphics.VertexPositionNormalTexture>( (global::System.Collections.Generic.IReadOnlyList<global::Stride.Graphics.VertexPositionNormalTexture>)Input_In);
+            Result_OutResult = global::VL.Lib.MemoryUtils.AsReadOnlyMemory<global::Stride.Graphics.VertexPositionNormalTexture>( Input_In);
             Result_Out = Result_OutResult;
         }
         public void SetGraphicsData(global::VL.Stride.Graphics.MemoryDataProvider Input_In, global::VL.Lib.Collections.Spread<global::System.Int32> Data_In, System.Int32 Offset_In_Bytes_In, System.Int32 Size_In_Bytes_In, System.Int32 Element_Size_In_Bytes_In, System.Int32 Row_Size_In_Bytes_In, System.Int32 Slice_Size_In_Bytes_In,  out global::VL.Stride.Graphics.MemoryDataProvider Output_Out)
@@ -290,7 +290,7 @@ namespace _VL_IO_PLY_
         {
             System.ReadOnlyMemory<global::System.Int32> Result_OutResult = default(System.ReadOnlyMemory<global::System.Int32>);
             
-            Result_OutResult = global::VL.Lib.MemoryUtils.AsReadOnlyMemory<global::System.Int32>( (global::System.Collections.Generic.IReadOnlyList<global::System.Int32>)Input_In);
+            Result_OutResult = global::VL.Lib.MemoryUtils.AsReadOnlyMemory<global::System.Int32>( Input_In);
             Result_Out = Result_OutResult;
         }
         public void NE(global::VL.Lib.Collections.Spread<global::System.Int32> Input_In, global::VL.Lib.Collections.Spread<global::System.Int32> Input_2_In,  out System.Boolean Result_Out)

@@ -153,7 +153,7 @@ namespace _VL_IO_PLY_.IO.PLY
             finally
             {
                 VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(
-					(object)__p_UVpxduBJU60GuqQZgtxy9D
+					__p_UVpxduBJU60GuqQZgtxy9D
 				);
             }
         }
@@ -392,8 +392,8 @@ namespace _VL_IO_PLY_.IO.PLY
             }
             finally
             {
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_N1e4WRb06VMPRkzAPPcEP4);
-                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields((object)__p_HxxIhCwnc9xNxkCRphVbZ4);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_N1e4WRb06VMPRkzAPPcEP4);
+                VL.AppServices.CompilationHelper.ShieldedDisposeForManagedFields(__p_HxxIhCwnc9xNxkCRphVbZ4);
             }
         }
 

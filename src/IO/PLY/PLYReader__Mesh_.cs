@@ -241,7 +241,7 @@ namespace _VL_IO_PLY_.IO.PLY
         }
 
         public PLYReader_Mesh_G5AGeBLQAOuKtI50Dd0du5(PLYReader_Mesh_G5AGeBLQAOuKtI50Dd0du5 other)
-            : base((PatchedObject)other)
+            : base(other)
         {
             __slot_BZe31U4c1jeQJyldeJMfzY = other.__slot_BZe31U4c1jeQJyldeJMfzY;
             __p_MxuAa1mC33PWIFK4tmipVz = other.__p_MxuAa1mC33PWIFK4tmipVz;

@@ -130,7 +130,7 @@ namespace _VL_IO_PLY_.IO.PLY
         
         public PLYReader_XYZ_Normals_JpX2Se5R2fnX2eteZNQ7nE(NodeContext context, uint identity) : base(context, identity) {}
         
-        public PLYReader_XYZ_Normals_JpX2Se5R2fnX2eteZNQ7nE(PLYReader_XYZ_Normals_JpX2Se5R2fnX2eteZNQ7nE other) : base((PatchedObject)other)
+        public PLYReader_XYZ_Normals_JpX2Se5R2fnX2eteZNQ7nE(PLYReader_XYZ_Normals_JpX2Se5R2fnX2eteZNQ7nE other) : base(other)
         {
             __p_Opk2jim7WjIRsIQFCmwxFA = other.__p_Opk2jim7WjIRsIQFCmwxFA;
         }

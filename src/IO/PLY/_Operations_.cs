@@ -121,7 +121,7 @@ namespace _VL_IO_PLY_.IO.PLY
             {
                 spread = spreadBuilder.Commit();
             }
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>((System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3>) spread, out mutableArray);
+            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>(spread, out mutableArray);
             _CoreLibBasics_._3D.AlignedBox._Operations_.FromPointCloud(mutableArray, out boundingbox);
             Output_Out = spread;
             Bounding_Box_Out = boundingbox;
@@ -179,7 +179,7 @@ namespace _VL_IO_PLY_.IO.PLY
                 spread2 = spreadBuilder2.Commit();
             }
             result = V3P_RGB_R.Create(currentRoot.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "JnncF5iXKAEWm7ZY7OSNfO"), spread, spread2);
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>((System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3>) spread, out mutableArray);
+            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>(spread, out mutableArray);
             _CoreLibBasics_._3D.AlignedBox._Operations_.FromPointCloud(mutableArray, out boundingbox);
             Output_Out = result;
             Bounding_Box_Out = boundingbox;
@@ -214,7 +214,7 @@ namespace _VL_IO_PLY_.IO.PLY
             {
                 spread = spreadBuilder.Commit();
             }
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>((System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3>) spread, out mutableArray);
+            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>(spread, out mutableArray);
             _CoreLibBasics_._3D.AlignedBox._Operations_.FromPointCloud(mutableArray, out boundingbox);
             Output_Out = spread;
             Bounding_Box_Out = boundingbox;
@@ -274,7 +274,7 @@ namespace _VL_IO_PLY_.IO.PLY
             }
             V3P_RGB_R result = V3P_RGB_R.Create(currentRoot.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "L90qvVch8qEWsHNzme0c1J"), spread1, spread2);
             Stride.Core.Mathematics.Vector3[] mutableArray;
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>((System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3>) spread1, out mutableArray);
+            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>(spread1, out mutableArray);
             Stride.Core.Mathematics.BoundingBox boundingbox;
             _CoreLibBasics_._3D.AlignedBox._Operations_.FromPointCloud(mutableArray, out boundingbox);
             Output_Out = result;
@@ -396,7 +396,7 @@ namespace _VL_IO_PLY_.IO.PLY
                 spread = spreadBuilder1.Commit();
                 spreadWithDefaultValue = spreadBuilder2.Commit();
             }
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>((System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3>) spreadWithDefaultValue, out mutableArray);
+            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>(spreadWithDefaultValue, out mutableArray);
             _CoreLibBasics_._3D.AlignedBox._Operations_.FromPointCloud(mutableArray, out boundingbox);
             Output_Out = spread;
             Bounding_Box_Out = boundingbox;
@@ -461,7 +461,7 @@ namespace _VL_IO_PLY_.IO.PLY
                 spread3 = spreadBuilder3.Commit();
             }
             result = V4P_RGB_R.Create(currentRoot.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "LpiTdSwZVGQL0RGBLas1tE"), spread1, spread3);
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>((System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3>) spread2, out mutableArray);
+            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>(spread2, out mutableArray);
             _CoreLibBasics_._3D.AlignedBox._Operations_.FromPointCloud(mutableArray, out boundingbox);
             Output_Out = result;
             Bounding_Box_Out = boundingbox;
@@ -502,7 +502,7 @@ namespace _VL_IO_PLY_.IO.PLY
                 spread2 = spreadBuilder2.Commit();
             }
             Stride.Core.Mathematics.Vector3[] mutableArray;
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>((System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3>) spread2, out mutableArray);
+            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>(spread2, out mutableArray);
             Stride.Core.Mathematics.BoundingBox boundingbox;
             _CoreLibBasics_._3D.AlignedBox._Operations_.FromPointCloud(mutableArray, out boundingbox);
             Output_Out = spread1;
@@ -570,7 +570,7 @@ namespace _VL_IO_PLY_.IO.PLY
             }
             V4P_RGB_R result = V4P_RGB_R.Create(currentRoot.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "Mg8Ktod3vbAFA0izZuaBYY"), spread2, spread4);
             Stride.Core.Mathematics.Vector3[] mutableArray;
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>((System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3>) spread3, out mutableArray);
+            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>(spread3, out mutableArray);
             Stride.Core.Mathematics.BoundingBox boundingbox;
             _CoreLibBasics_._3D.AlignedBox._Operations_.FromPointCloud(mutableArray, out boundingbox);
             Output_Out = result;
@@ -620,7 +620,7 @@ namespace _VL_IO_PLY_.IO.PLY
             }
             V3P_V3N_R result = V3P_V3N_R.Create(currentRoot.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "Kg3DPJWNVaoBjGEPJ5pnZ4"), vertexSpread, normalSpread);
             Stride.Core.Mathematics.Vector3[] mutableArray;
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>((System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3>) vertexSpread, out mutableArray);
+            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>(vertexSpread, out mutableArray);
             Stride.Core.Mathematics.BoundingBox boundingbox;
             _CoreLibBasics_._3D.AlignedBox._Operations_.FromPointCloud(mutableArray, out boundingbox);
             Output_Out = result;
@@ -670,7 +670,7 @@ namespace _VL_IO_PLY_.IO.PLY
             }
             result = V3P_V3N_R.Create(currentRoot.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "BKecHShKgo5Aby7H6MOLHJ"), spreadWithDefaultValue1, spreadWithDefaultValue2);
             Stride.Core.Mathematics.Vector3[] mutableArray;
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>((System.Collections.Generic.IEnumerable<Stride.Core.Mathematics.Vector3>) spreadWithDefaultValue1, out mutableArray);
+            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>(spreadWithDefaultValue1, out mutableArray);
             _CoreLibBasics_._3D.AlignedBox._Operations_.FromPointCloud(mutableArray, out boundingbox);
             Output_Out = result;
             Bounding_Box_Out = boundingbox;
@@ -1038,7 +1038,7 @@ namespace _VL_IO_PLY_.IO.PLY
             int selector = System.Convert.ToInt32(isList);
             int indexCountTypeIndex;
             _VL_Collections_.Collections.Spread._Operations_.IndexOf<string>(typeNames, IndexCount_Type_In, out indexCountTypeIndex);
-            VL.Core.Utils.CollectionBuilders.SpreadBuilder<int> spreadBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>((VL.Lib.Collections.Spread<int>) null, 2);
+            VL.Core.Utils.CollectionBuilders.SpreadBuilder<int> spreadBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(null, 2);
             spreadBuilder.Add(propertyTypeIndex);
             spreadBuilder.Add(indexCountTypeIndex);
             VL.Lib.Collections.Spread<int> candidates = spreadBuilder.Commit();
@@ -1128,7 +1128,7 @@ namespace _VL_IO_PLY_.IO.PLY
             bool isCarriageReturn;
             _CoreLibBasics_.Primitive.Byte._Operations_.OperatorEquals(nextByte, carriageReturn, out isCarriageReturn);
             int selector = System.Convert.ToInt32(isCarriageReturn);
-            VL.Core.Utils.CollectionBuilders.SpreadBuilder<int> spreadBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>((VL.Lib.Collections.Spread<int>) null, 2);
+            VL.Core.Utils.CollectionBuilders.SpreadBuilder<int> spreadBuilder = VL.Core.Utils.CollectionBuilders.GetBuilder<int>(null, 2);
             spreadBuilder.Add(1);
             spreadBuilder.Add(2);
             VL.Lib.Collections.Spread<int> lineBreakLengths = spreadBuilder.Commit();
@@ -1137,7 +1137,7 @@ namespace _VL_IO_PLY_.IO.PLY
             int byteCount;
             _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorPlus(afterMarker, lineBreakLength, out byteCount);
             System.Collections.Generic.IEnumerable<byte> headerBytes;
-            _VL_Collections_.Collections.Sequence._Operations_.Take<byte>((System.Collections.Generic.IEnumerable<byte>) Input_In, byteCount, out headerBytes);
+            _VL_Collections_.Collections.Sequence._Operations_.Take<byte>(Input_In, byteCount, out headerBytes);
             VL.Lib.Text.Encodings textEncoding = __v_JlcuaKuyYFjPotcfvN9OeX;
             string header;
             _CoreLibBasics_.Primitive.String._Operations_.FromBytes(headerBytes, textEncoding, out header);
