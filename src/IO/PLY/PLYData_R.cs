@@ -91,11 +91,11 @@ namespace _VL_IO_PLY_.IO.PLY
         public PLYData_R<T> __CreateDefault__<AdM>()
             where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T> 
         {
-            var __3 = new AdM();
-            __3.CreateDefault(out T __Vertices);
+            var adaptive = new AdM();
+            adaptive.CreateDefault(out T vertices);
             var _Self_ = this;
             Faces = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
-            Vertices = __Vertices;
+            Vertices = vertices;
             BoundingBox = default(BoundingBox);
             return _Self_;
         }

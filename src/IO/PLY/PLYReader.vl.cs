@@ -70,18 +70,18 @@ namespace _VL_IO_PLY_.IO.PLY
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var FileReader_Reactive_Out = this.__p_RxPWoNGTjOrQaHryDUMzkB;
             FileReader_Reactive_Out = _VL_CoreLib_IO_.IO.FileReader_Reactive_VixxmbVX6AtMbizi7gZULo.Create(nodecontext_0.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "RxPWoNGTjOrQaHryDUMzkB"));
-            var Changed_FZLjNPEZluKOGDLzW7BycO_Out = this.__p_DkjoulJwd0cMR3Y6JzRtdJ;
-            Changed_FZLjNPEZluKOGDLzW7BycO_Out = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<bool>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(nodecontext_0.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "DkjoulJwd0cMR3Y6JzRtdJ"), true);
-            var ReadHeader_Out = this.__p_RkHxain8KaCFBT73VHxH48;
-            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, VL.Lib.Collections.Spread<byte>, System.ValueTuple<PLYHeader_R, PLYData_R<T>>>(nodecontext_0.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "RkHxain8KaCFBT73VHxH48"), out ReadHeader_Out);
-            var GetData_Out = _CoreLibBasics_.Primitive.ValueTuple__2_Items._Operations_.CreateDefault<PLYHeader_R, PLYData_R<T>, AdM>();
-            var GetData_Out_MyfTspfoAl0PQtXCwANqyP = this.__p_OCS0h5N2SvRVgD8G2Cqj35;
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<System.ValueTuple<PLYHeader_R, PLYData_R<T>>>(nodecontext_0.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "OCS0h5N2SvRVgD8G2Cqj35"), GetData_Out, out GetData_Out_MyfTspfoAl0PQtXCwANqyP);
+            var Changed_Node_Out = this.__p_DkjoulJwd0cMR3Y6JzRtdJ;
+            Changed_Node_Out = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<bool>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(nodecontext_0.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "DkjoulJwd0cMR3Y6JzRtdJ"), true);
+            var ForEach_Out = this.__p_RkHxain8KaCFBT73VHxH48;
+            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, VL.Lib.Collections.Spread<byte>, System.ValueTuple<PLYHeader_R, PLYData_R<T>>>(nodecontext_0.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "RkHxain8KaCFBT73VHxH48"), out ForEach_Out);
+            var Initial_Value = _CoreLibBasics_.Primitive.ValueTuple__2_Items._Operations_.CreateDefault<PLYHeader_R, PLYData_R<T>, AdM>();
+            var HoldLatest_Out = this.__p_OCS0h5N2SvRVgD8G2Cqj35;
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<System.ValueTuple<PLYHeader_R, PLYData_R<T>>>(nodecontext_0.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "OCS0h5N2SvRVgD8G2Cqj35"), Initial_Value, out HoldLatest_Out);
             
             __p_RxPWoNGTjOrQaHryDUMzkB = FileReader_Reactive_Out;
-            __p_DkjoulJwd0cMR3Y6JzRtdJ = Changed_FZLjNPEZluKOGDLzW7BycO_Out;
-            __p_RkHxain8KaCFBT73VHxH48 = ReadHeader_Out;
-            __p_OCS0h5N2SvRVgD8G2Cqj35 = GetData_Out_MyfTspfoAl0PQtXCwANqyP;
+            __p_DkjoulJwd0cMR3Y6JzRtdJ = Changed_Node_Out;
+            __p_RkHxain8KaCFBT73VHxH48 = ForEach_Out;
+            __p_OCS0h5N2SvRVgD8G2Cqj35 = HoldLatest_Out;
             return this;
         }
         
@@ -210,20 +210,20 @@ namespace _VL_IO_PLY_.IO.PLY
             var __context__ = __GetContext__();
             var __slot_SkJYK5ps0YeO0FA12kXloo_In = PLYReader_AfSBUI3HW0nSNmU58ge3Hh<T>.__slot_SkJYK5ps0YeO0FA12kXloo;
             var __p_DkjoulJwd0cMR3Y6JzRtdJ = this.__p_DkjoulJwd0cMR3Y6JzRtdJ;
-            var Changed_In = __p_DkjoulJwd0cMR3Y6JzRtdJ.Update(Reverse_Face_Winding_In, out var Changed_Out, out var Clock_Out);
+            var Changed_Node_Out = __p_DkjoulJwd0cMR3Y6JzRtdJ.Update(Reverse_Face_Winding_In, out var Changed_Out, out var Clock_Out);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(Read_In, Changed_Out, out var OR_Out_F5WkbLOPtAtMO7PWmqYuzM);
             _CoreLibBasics_.Primitive.Boolean._Operations_.OR(OR_Out_F5WkbLOPtAtMO7PWmqYuzM, __slot_SkJYK5ps0YeO0FA12kXloo_In, out var OR_Out_KtQ0xYxKAUuWWwUIXqWmXK);
             var __p_RxPWoNGTjOrQaHryDUMzkB = this.__p_RxPWoNGTjOrQaHryDUMzkB;
             var FileReader_Reactive_Out = __p_RxPWoNGTjOrQaHryDUMzkB.Update(File_Path_In, OR_Out_KtQ0xYxKAUuWWwUIXqWmXK, out var Data_Out, out var Progress_Out, out var On_Error_Out, out var On_Completed_Out_PNvSurMnxWkM8AMb6iWK9e);
             var __p_RkHxain8KaCFBT73VHxH48 = this.__p_RkHxain8KaCFBT73VHxH48;
-            var __fallback___13 = VL.Core.AppHost.Current;
+            var appHost = VL.Core.AppHost.Current;
             _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, VL.Lib.Collections.Spread<byte>, System.ValueTuple<PLYHeader_R, PLYData_R<T>>>(__p_RkHxain8KaCFBT73VHxH48, Data_Out, false, () =>
             {
-                using var _ = __fallback___13.MakeCurrentIfNone();
+                using var _ = appHost.MakeCurrentIfNone();
                 return new PLYReader_AfSBUI3HW0nSNmU58ge3Hh<T>.__PWBbGi3VICfM9dm5GSxl4V();
             }, (s, Input_1_In) =>
             {
-                using var _ = __fallback___13.MakeCurrentIfNone();
+                using var _ = appHost.MakeCurrentIfNone();
                 var nc_17 = __context__;
                 var Restore_Out = VL.AppServices.CompilationHelper.Restore<PLYReader_AfSBUI3HW0nSNmU58ge3Hh<T>.__PWBbGi3VICfM9dm5GSxl4V>(s, nc_17);
                 _Operations_.ReadHeader(Input_1_In, out var header_Out, out var length_Out);
@@ -263,7 +263,7 @@ namespace _VL_IO_PLY_.IO.PLY
                 var Create_Out = PLYData_R<T>.Create<AdM>(nc_17.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "PpNsTHY1DE9VIz2yqq9y6X"), Vertices_Out_6wHMRvLLHNP98VqPF9x2jn, BoundingBox_Out_A0BwcKUbM88MknF9BanYJL, Faces_Out_B3twnu3bxfBNfaTnvlLjR1);
                 _CoreLibBasics_.Primitive.ValueTuple__2_Items._Operations_.ValueTuple_Create<PLYHeader_R, PLYData_R<T>>(h_Out, Create_Out, out var ValueTuple_Create_Out);
                 return System.Tuple.Create<object, System.ValueTuple<PLYHeader_R, PLYData_R<T>>>(Restore_Out, ValueTuple_Create_Out);
-            }, out var ReadHeader_Out, out var Output_Out);
+            }, out var ForEach_Out, out var Output_Out);
             var __p_OCS0h5N2SvRVgD8G2Cqj35 = this.__p_OCS0h5N2SvRVgD8G2Cqj35;
             _VL_Reactive_.Reactive.HoldLatest._Operations_.Update_H<System.ValueTuple<PLYHeader_R, PLYData_R<T>>>(__p_OCS0h5N2SvRVgD8G2Cqj35, Output_Out, false, out __p_OCS0h5N2SvRVgD8G2Cqj35);
             _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<System.ValueTuple<PLYHeader_R, PLYData_R<T>>>(__p_OCS0h5N2SvRVgD8G2Cqj35, out __p_OCS0h5N2SvRVgD8G2Cqj35, out var GetData_Out, out var HasValue_Out);
@@ -282,18 +282,18 @@ namespace _VL_IO_PLY_.IO.PLY
             
             if (__context__.IsImmutable)
             {
-                return (!System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<bool>>.Default.Equals(Changed_In, this.__p_DkjoulJwd0cMR3Y6JzRtdJ) || !System.Collections.Generic.EqualityComparer<_VL_CoreLib_IO_.IO.FileReader_Reactive_VixxmbVX6AtMbizi7gZULo>.Default.Equals(FileReader_Reactive_Out, this.__p_RxPWoNGTjOrQaHryDUMzkB) || !System.Collections.Generic.EqualityComparer<VL.Lib.Reactive.ForEach<object, VL.Lib.Collections.Spread<byte>, System.ValueTuple<PLYHeader_R, PLYData_R<T>>>>.Default.Equals(ReadHeader_Out, this.__p_RkHxain8KaCFBT73VHxH48) || !System.Collections.Generic.EqualityComparer<VL.Lib.Reactive.HoldLatest<System.ValueTuple<PLYHeader_R, PLYData_R<T>>>>.Default.Equals(__p_OCS0h5N2SvRVgD8G2Cqj35, this.__p_OCS0h5N2SvRVgD8G2Cqj35)) ? new PLYReader_AfSBUI3HW0nSNmU58ge3Hh<T>(this) 
+                return (!System.Collections.Generic.EqualityComparer<_CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<bool>>.Default.Equals(Changed_Node_Out, this.__p_DkjoulJwd0cMR3Y6JzRtdJ) || !System.Collections.Generic.EqualityComparer<_VL_CoreLib_IO_.IO.FileReader_Reactive_VixxmbVX6AtMbizi7gZULo>.Default.Equals(FileReader_Reactive_Out, this.__p_RxPWoNGTjOrQaHryDUMzkB) || !System.Collections.Generic.EqualityComparer<VL.Lib.Reactive.ForEach<object, VL.Lib.Collections.Spread<byte>, System.ValueTuple<PLYHeader_R, PLYData_R<T>>>>.Default.Equals(ForEach_Out, this.__p_RkHxain8KaCFBT73VHxH48) || !System.Collections.Generic.EqualityComparer<VL.Lib.Reactive.HoldLatest<System.ValueTuple<PLYHeader_R, PLYData_R<T>>>>.Default.Equals(__p_OCS0h5N2SvRVgD8G2Cqj35, this.__p_OCS0h5N2SvRVgD8G2Cqj35)) ? new PLYReader_AfSBUI3HW0nSNmU58ge3Hh<T>(this) 
                 {
-                    __p_DkjoulJwd0cMR3Y6JzRtdJ = Changed_In,
+                    __p_DkjoulJwd0cMR3Y6JzRtdJ = Changed_Node_Out,
                     __p_RxPWoNGTjOrQaHryDUMzkB = FileReader_Reactive_Out,
-                    __p_RkHxain8KaCFBT73VHxH48 = ReadHeader_Out,
+                    __p_RkHxain8KaCFBT73VHxH48 = ForEach_Out,
                     __p_OCS0h5N2SvRVgD8G2Cqj35 = __p_OCS0h5N2SvRVgD8G2Cqj35
                 } : this;
             }
             
-            this.__p_DkjoulJwd0cMR3Y6JzRtdJ = Changed_In;
+            this.__p_DkjoulJwd0cMR3Y6JzRtdJ = Changed_Node_Out;
             this.__p_RxPWoNGTjOrQaHryDUMzkB = FileReader_Reactive_Out;
-            this.__p_RkHxain8KaCFBT73VHxH48 = ReadHeader_Out;
+            this.__p_RkHxain8KaCFBT73VHxH48 = ForEach_Out;
             this.__p_OCS0h5N2SvRVgD8G2Cqj35 = __p_OCS0h5N2SvRVgD8G2Cqj35;
             return this;
         }

@@ -92,10 +92,10 @@ namespace _VL_IO_PLY_.IO.PLY
         {
             NodeContext __result_subcontext__ = Node_Context;
             RuntimeHelpers.EnsureSufficientExecutionStack();
-            var __tmp__ = this.__p_Opk2jim7WjIRsIQFCmwxFA;
-            __tmp__ = PLYReader_AfSBUI3HW0nSNmU58ge3Hh<V3P_V3N_R>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(__result_subcontext__.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb","Opk2jim7WjIRsIQFCmwxFA"));
+            var reader = this.__p_Opk2jim7WjIRsIQFCmwxFA;
+            reader = PLYReader_AfSBUI3HW0nSNmU58ge3Hh<V3P_V3N_R>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(__result_subcontext__.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb","Opk2jim7WjIRsIQFCmwxFA"));
             var __result__ = this;
-            __result__.__p_Opk2jim7WjIRsIQFCmwxFA = __tmp__;
+            __result__.__p_Opk2jim7WjIRsIQFCmwxFA = reader;
             return __result__;
         }
         

@@ -524,11 +524,11 @@ namespace _VL_IO_PLY_.IO.PLY
             bool isFloat32;
             _CoreLibBasics_.Primitive.String._Operations_.OperatorEquals(firstType, floatType, out isFloat32);
             VL.Core.Utils.CollectionBuilders.SpreadBuilder<Stride.Core.Mathematics.Vector4> spreadBuilder1 = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.Vector4>(spreadWithDefaultValue1, 16);
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector4> spread2;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector4> spread1;
             VL.Core.Utils.CollectionBuilders.SpreadBuilder<Stride.Core.Mathematics.Vector3> spreadBuilder2 = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.Vector3>(spreadWithDefaultValue2, 16);
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread3;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3> spread2;
             VL.Core.Utils.CollectionBuilders.SpreadBuilder<Stride.Core.Mathematics.Color4> spreadBuilder3 = VL.Core.Utils.CollectionBuilders.GetBuilder<Stride.Core.Mathematics.Color4>(spreadWithDefaultValue3, 16);
-            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4> spread4;
+            VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4> spread3;
             try
             {
                 for (int index = 0; index < Count_In; ++index)
@@ -564,13 +564,13 @@ namespace _VL_IO_PLY_.IO.PLY
             }
             finally
             {
-                spread2 = spreadBuilder1.Commit();
-                spread3 = spreadBuilder2.Commit();
-                spread4 = spreadBuilder3.Commit();
+                spread1 = spreadBuilder1.Commit();
+                spread2 = spreadBuilder2.Commit();
+                spread3 = spreadBuilder3.Commit();
             }
-            V4P_RGB_R result = V4P_RGB_R.Create(currentRoot.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "Mg8Ktod3vbAFA0izZuaBYY"), spread2, spread4);
+            V4P_RGB_R result = V4P_RGB_R.Create(currentRoot.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "Mg8Ktod3vbAFA0izZuaBYY"), spread1, spread3);
             Stride.Core.Mathematics.Vector3[] mutableArray;
-            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>(spread3, out mutableArray);
+            _VL_Collections_.Collections.Mutable.MutableArray._Operations_.FromSequence<Stride.Core.Mathematics.Vector3>(spread2, out mutableArray);
             Stride.Core.Mathematics.BoundingBox boundingbox;
             _CoreLibBasics_._3D.AlignedBox._Operations_.FromPointCloud(mutableArray, out boundingbox);
             Output_Out = result;
@@ -867,7 +867,7 @@ namespace _VL_IO_PLY_.IO.PLY
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
         public static void Comments(VL.Lib.Collections.Spread<string> Input_In, string Identifier_In, int Index_In, out VL.Lib.Collections.Spread<string> Output_Out, out VL.Lib.Collections.Spread<string> Result_Out, out int Offset_Out)
         {
-            VL.Lib.Collections.Spread<string> spread1 = null;
+            VL.Lib.Collections.Spread<string> lines = null;
             VL.Lib.Collections.Spread<string> spreadWithDefaultValue = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
             int maxLines = __slot_VwQA39pBQaPOX0efeVGPd2;
             int offset = Index_In;
@@ -907,12 +907,12 @@ namespace _VL_IO_PLY_.IO.PLY
             }
             finally
             {
-                spread1 = spreadBuilder.Commit();
+                lines = spreadBuilder.Commit();
             }
-            VL.Lib.Collections.Spread<string> spread3;
-            _VL_Collections_.Collections.Spread._Operations_.SkipLast<string>(spread1, 1, out spread3);
+            VL.Lib.Collections.Spread<string> result;
+            _VL_Collections_.Collections.Spread._Operations_.SkipLast<string>(lines, 1, out result);
             Output_Out = Input_In;
-            Result_Out = spread3;
+            Result_Out = result;
             Offset_Out = offset;
         }
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "E3IcrP1C8NQL8Dyq9Idghb", PersistentId = "Pdvk6GTaDlhMNNTbOBHyYT", Name = "ElementCount")]
@@ -1053,14 +1053,14 @@ namespace _VL_IO_PLY_.IO.PLY
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
         public static void Format(VL.Lib.Collections.Spread<string> Input_In, out VL.Lib.Collections.Spread<string> Output_Out, out bool Is_Binary_Out, out bool Is_Big_Endian_Out)
         {
-            string str1 = __slot_TvgwnCAF4hXPTIbWex1oNm;
-            string str2 = __slot_Tppa2c6UPIXMlxtKohOJN7;
-            string subject;
-            _VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(Input_In, "", 1, out subject);
+            string binaryKeyword = __slot_TvgwnCAF4hXPTIbWex1oNm;
+            string bigEndianKeyword = __slot_Tppa2c6UPIXMlxtKohOJN7;
+            string formatLine;
+            _VL_Collections_.Collections.Spread._Operations_.GetSlice<string>(Input_In, "", 1, out formatLine);
             bool isBinary;
-            _CoreLibBasics_.Primitive.String._Operations_.Contains(subject, str1, out isBinary);
+            _CoreLibBasics_.Primitive.String._Operations_.Contains(formatLine, binaryKeyword, out isBinary);
             bool isBigEndian;
-            _CoreLibBasics_.Primitive.String._Operations_.Contains(subject, str2, out isBigEndian);
+            _CoreLibBasics_.Primitive.String._Operations_.Contains(formatLine, bigEndianKeyword, out isBigEndian);
             Output_Out = Input_In;
             Is_Binary_Out = isBinary;
             Is_Big_Endian_Out = isBigEndian;
@@ -1070,25 +1070,25 @@ namespace _VL_IO_PLY_.IO.PLY
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
         public static void ParseBinaryBody<T, AdM>(VL.Lib.Collections.Spread<byte> Input_In, PLYHeader_R Header_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Reverse_Face_Winding_In, out System.Tuple<T, Stride.Core.Mathematics.BoundingBox, VL.Lib.Collections.Spread<int>> Output_Out) where AdM : struct, IAdaptiveBinaryVertices<T>
         {
-            AdM default_adm;
-            default_adm = default(AdM);
+            AdM adaptive;
+            adaptive = default(AdM);
             bool isBigEndian;
             int vertexCount;
             VL.Lib.Collections.Spread<string> vertexElementTypes;
             int vertexByteCount;
             int faceCount;
             Header_In.Split(out bool _, out VL.Lib.Collections.Spread<string> _, out VL.Lib.Collections.Spread<string> _, out isBigEndian, out vertexCount, out vertexElementTypes, out VL.Lib.Collections.Spread<string> _, out vertexByteCount, out faceCount, out int _);
-            T c;
-            Stride.Core.Mathematics.BoundingBox boundingbox;
-            default_adm.BinaryVertices(Input_In, vertexCount, isBigEndian, vertexElementTypes, vertexByteCount, out c, out boundingbox);
-            int count;
-            _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMultiply(vertexCount, vertexByteCount, out count);
+            T vertices;
+            Stride.Core.Mathematics.BoundingBox boundingBox;
+            adaptive.BinaryVertices(Input_In, vertexCount, isBigEndian, vertexElementTypes, vertexByteCount, out vertices, out boundingBox);
+            int vertexBytes;
+            _CoreLibBasics_.Primitive.Integer32._Operations_.OperatorMultiply(vertexCount, vertexByteCount, out vertexBytes);
             VL.Lib.Collections.Spread<byte> faceBytes;
-            _VL_Collections_.Collections.Spread._Operations_.Skip<byte>(Input_In, count, out faceBytes);
+            _VL_Collections_.Collections.Spread._Operations_.Skip<byte>(Input_In, vertexBytes, out faceBytes);
             VL.Lib.Collections.Spread<int> indices;
             BinaryFaces_UChar_Int(faceBytes, faceCount, isBigEndian, Reverse_Face_Winding_In, out indices);
             System.Tuple<T, Stride.Core.Mathematics.BoundingBox, VL.Lib.Collections.Spread<int>> tuple;
-            _CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.Tuple_Create<T, Stride.Core.Mathematics.BoundingBox, VL.Lib.Collections.Spread<int>>(c, boundingbox, indices, out tuple);
+            _CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.Tuple_Create<T, Stride.Core.Mathematics.BoundingBox, VL.Lib.Collections.Spread<int>>(vertices, boundingBox, indices, out tuple);
             Output_Out = tuple;
         }
         [VL.AppServices.CompilerServices.ElementAttribute(DocumentId = "E3IcrP1C8NQL8Dyq9Idghb", PersistentId = "G8rWNTBhbEAOTJCVN5cdZ3", Name = "ReadHeader")]
