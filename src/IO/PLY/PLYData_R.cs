@@ -67,7 +67,6 @@ namespace _VL_IO_PLY_.IO.PLY
         [ShowCategory(true)]
         public PLYData_R<T> Split(out T Vertices_Out, out BoundingBox BoundingBox_Out, out Spread<int> Faces_Out)
         {
-            var _Self_ = this;
             var Vertices_Out_ = Vertices;
             var BoundingBox_Out_ = BoundingBox;
             var Faces_Out_ = Faces;
@@ -81,11 +80,10 @@ namespace _VL_IO_PLY_.IO.PLY
             where AdM : struct, _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<T> 
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var _Self_ = this;
             Vertices = Vertices_In;
             BoundingBox = BoundingBox_In;
             Faces = Faces_In;
-            return _Self_;
+            return this;
         }
 
         public PLYData_R<T> __CreateDefault__<AdM>()
@@ -93,11 +91,10 @@ namespace _VL_IO_PLY_.IO.PLY
         {
             var adaptive = new AdM();
             adaptive.CreateDefault(out T vertices);
-            var _Self_ = this;
             Faces = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<int>();
             Vertices = vertices;
             BoundingBox = default(BoundingBox);
-            return _Self_;
+            return this;
         }
 
         public void Dispose()

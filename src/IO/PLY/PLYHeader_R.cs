@@ -83,7 +83,6 @@ namespace _VL_IO_PLY_.IO.PLY
         [ShowCategory(true)]
         public PLYHeader_R Split(out bool Is_Ascii_Out, out Spread<string> Comments_Out, out Spread<string> Object_Infos_Out, out bool Is_BigEndian_Out, out int Vertex_Count_Out, out Spread<string> Vertex_Element_Types_Out, out Spread<string> Vertex_Element_Names_Out, out int Vertex_Byte_Count_Out, out int Face_Count_Out, out int Face_Index_Byte_Count_Out)
         {
-            var _Self_ = this;
             var Is_Ascii_Out_ = Is_Ascii;
             var Comments_Out_ = Comments;
             var Object_Infos_Out_ = Object_Infos;
@@ -110,7 +109,6 @@ namespace _VL_IO_PLY_.IO.PLY
         public PLYHeader_R __Create__(VL.Core.NodeContext Node_Context, bool Is_Ascii_In, Spread<string> Comments_In, Spread<string> Object_Infos_In, bool Is_BigEndian_In, int Vertex_Count_In, Spread<string> Vertex_Element_Types_In, Spread<string> Vertex_Element_Names_In, int Vertex_Byte_Count_In, int Face_Count_In, int Face_Index_Byte_Count_In)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var _Self_ = this;
             Is_Ascii = Is_Ascii_In;
             Comments = Comments_In;
             Object_Infos = Object_Infos_In;
@@ -121,12 +119,11 @@ namespace _VL_IO_PLY_.IO.PLY
             Vertex_Byte_Count = Vertex_Byte_Count_In;
             Face_Count = Face_Count_In;
             Face_Index_Byte_Count = Face_Index_Byte_Count_In;
-            return _Self_;
+            return this;
         }
 
         public PLYHeader_R __CreateDefault__()
         {
-            var _Self_ = this;
             Is_BigEndian = false;
             Face_Index_Byte_Count = 0;
             Vertex_Byte_Count = 0;
@@ -137,7 +134,7 @@ namespace _VL_IO_PLY_.IO.PLY
             Is_Ascii = false;
             Comments = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
             Object_Infos = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<string>();
-            return _Self_;
+            return this;
         }
 
         public void Dispose()

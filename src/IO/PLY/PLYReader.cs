@@ -111,12 +111,11 @@ namespace _VL_IO_PLY_.IO.PLY
         [VL.Core.CompilerServices.Smell(VL.Core.SymbolSmell.Internal)]
         public PLYReader_XYZ_RGB_HE32JWb4IWTNiHuFOeXNZZ __Create__(VL.Core.NodeContext Node_Context)
         {
-			VL.Core.NodeContext nodeContext = Node_Context;
 			System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 			{
 				var reader = this.__p_UVpxduBJU60GuqQZgtxy9D;
 				reader = PLYReader_AfSBUI3HW0nSNmU58ge3Hh<V3P_RGB_R>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(
-						nodeContext.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "UVpxduBJU60GuqQZgtxy9D")
+						Node_Context.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "UVpxduBJU60GuqQZgtxy9D")
 					);
 				var result = this;
 				this.__p_UVpxduBJU60GuqQZgtxy9D = reader;
@@ -339,16 +338,15 @@ namespace _VL_IO_PLY_.IO.PLY
         [VL.Core.CompilerServices.Smell(VL.Core.SymbolSmell.Internal)]
         public PLYReader_XYZ_Buffer_JUZPZHWioSeNxie2qKtixn __Create__(VL.Core.NodeContext Node_Context)
         {
-			VL.Core.NodeContext nodeContext = Node_Context;
 			System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
 			{
 				var reader = this.__p_HxxIhCwnc9xNxkCRphVbZ4;
 				reader = PLYReader_AfSBUI3HW0nSNmU58ge3Hh<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector4>>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(
-						nodeContext.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "HxxIhCwnc9xNxkCRphVbZ4")
+						Node_Context.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "HxxIhCwnc9xNxkCRphVbZ4")
 					);
 				var immutableBuffer = this.__p_N1e4WRb06VMPRkzAPPcEP4;
 				immutableBuffer = _VL_Stride_Graphics_.Stride.Buffers.ImmutableBuffer_UzEm5Ymj4cZN8XONjvbNX9<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector4>>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(
-						nodeContext.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "N1e4WRb06VMPRkzAPPcEP4")
+						Node_Context.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "N1e4WRb06VMPRkzAPPcEP4")
 					);
 				var result = this;
 				this.__p_HxxIhCwnc9xNxkCRphVbZ4 = reader;

@@ -66,17 +66,16 @@ namespace _VL_IO_PLY_.IO.PLY
                 _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<PLYHeader_R>, 
                 _CoreLibBasics_.Primitive.IAdaptiveCreateDefault<PLYData_R<T>>
         {
-            var nodecontext_0 = Node_Context;
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var FileReader_Reactive_Out = this.__p_RxPWoNGTjOrQaHryDUMzkB;
-            FileReader_Reactive_Out = _VL_CoreLib_IO_.IO.FileReader_Reactive_VixxmbVX6AtMbizi7gZULo.Create(nodecontext_0.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "RxPWoNGTjOrQaHryDUMzkB"));
+            FileReader_Reactive_Out = _VL_CoreLib_IO_.IO.FileReader_Reactive_VixxmbVX6AtMbizi7gZULo.Create(Node_Context.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "RxPWoNGTjOrQaHryDUMzkB"));
             var Changed_Node_Out = this.__p_DkjoulJwd0cMR3Y6JzRtdJ;
-            Changed_Node_Out = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<bool>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(nodecontext_0.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "DkjoulJwd0cMR3Y6JzRtdJ"), true);
+            Changed_Node_Out = _CoreLibBasics_.Control.Changed_A8JGbead2bxNdnPybiEqVS<bool>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(Node_Context.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "DkjoulJwd0cMR3Y6JzRtdJ"), true);
             var ForEach_Out = this.__p_RkHxain8KaCFBT73VHxH48;
-            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, VL.Lib.Collections.Spread<byte>, System.ValueTuple<PLYHeader_R, PLYData_R<T>>>(nodecontext_0.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "RkHxain8KaCFBT73VHxH48"), out ForEach_Out);
+            _VL_Reactive_.Reactive.ForEach._Operations_.Create_H<object, VL.Lib.Collections.Spread<byte>, System.ValueTuple<PLYHeader_R, PLYData_R<T>>>(Node_Context.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "RkHxain8KaCFBT73VHxH48"), out ForEach_Out);
             var Initial_Value = _CoreLibBasics_.Primitive.ValueTuple__2_Items._Operations_.CreateDefault<PLYHeader_R, PLYData_R<T>, AdM>();
             var HoldLatest_Out = this.__p_OCS0h5N2SvRVgD8G2Cqj35;
-            _VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<System.ValueTuple<PLYHeader_R, PLYData_R<T>>>(nodecontext_0.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "OCS0h5N2SvRVgD8G2Cqj35"), Initial_Value, out HoldLatest_Out);
+            _VL_Reactive_.Reactive.HoldLatest._Operations_.Create_H<System.ValueTuple<PLYHeader_R, PLYData_R<T>>>(Node_Context.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "OCS0h5N2SvRVgD8G2Cqj35"), Initial_Value, out HoldLatest_Out);
             
             __p_RxPWoNGTjOrQaHryDUMzkB = FileReader_Reactive_Out;
             __p_DkjoulJwd0cMR3Y6JzRtdJ = Changed_Node_Out;
@@ -224,8 +223,7 @@ namespace _VL_IO_PLY_.IO.PLY
             }, (s, Input_1_In) =>
             {
                 using var _ = appHost.MakeCurrentIfNone();
-                var nc_17 = __context__;
-                var Restore_Out = VL.AppServices.CompilationHelper.Restore<PLYReader_AfSBUI3HW0nSNmU58ge3Hh<T>.__PWBbGi3VICfM9dm5GSxl4V>(s, nc_17);
+                var Restore_Out = VL.AppServices.CompilationHelper.Restore<PLYReader_AfSBUI3HW0nSNmU58ge3Hh<T>.__PWBbGi3VICfM9dm5GSxl4V>(s, __context__);
                 _Operations_.ReadHeader(Input_1_In, out var header_Out, out var length_Out);
                 _Operations_.ParseHeader(header_Out, out var success_Out, out var h_Out);
                 _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(success_Out, out var NOT_Out);
@@ -260,7 +258,7 @@ namespace _VL_IO_PLY_.IO.PLY
                 }
                 var IfSw_1_Out = _IfSw_1_Out;
                 _CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.Tuple_Split<T, Stride.Core.Mathematics.BoundingBox, VL.Lib.Collections.Spread<int>>(IfSw_1_Out, out var Vertices_Out_6wHMRvLLHNP98VqPF9x2jn, out var BoundingBox_Out_A0BwcKUbM88MknF9BanYJL, out var Faces_Out_B3twnu3bxfBNfaTnvlLjR1);
-                var Create_Out = PLYData_R<T>.Create<AdM>(nc_17.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "PpNsTHY1DE9VIz2yqq9y6X"), Vertices_Out_6wHMRvLLHNP98VqPF9x2jn, BoundingBox_Out_A0BwcKUbM88MknF9BanYJL, Faces_Out_B3twnu3bxfBNfaTnvlLjR1);
+                var Create_Out = PLYData_R<T>.Create<AdM>(__context__.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "PpNsTHY1DE9VIz2yqq9y6X"), Vertices_Out_6wHMRvLLHNP98VqPF9x2jn, BoundingBox_Out_A0BwcKUbM88MknF9BanYJL, Faces_Out_B3twnu3bxfBNfaTnvlLjR1);
                 _CoreLibBasics_.Primitive.ValueTuple__2_Items._Operations_.ValueTuple_Create<PLYHeader_R, PLYData_R<T>>(h_Out, Create_Out, out var ValueTuple_Create_Out);
                 return System.Tuple.Create<object, System.ValueTuple<PLYHeader_R, PLYData_R<T>>>(Restore_Out, ValueTuple_Create_Out);
             }, out var ForEach_Out, out var Output_Out);

@@ -182,14 +182,13 @@ namespace _VL_IO_PLY_.IO.PLY
         [Smell(SymbolSmell.Internal)]
         public PLYReader_Mesh_G5AGeBLQAOuKtI50Dd0du5 __Create__(NodeContext Node_Context)
         {
-            NodeContext node_context_Out_2 = Node_Context;
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             PLYReader_AfSBUI3HW0nSNmU58ge3Hh<Spread<Vector3>> _p_MxuAa1mC33PWIFK4tmipVz = __p_MxuAa1mC33PWIFK4tmipVz;
-            _p_MxuAa1mC33PWIFK4tmipVz = PLYReader_AfSBUI3HW0nSNmU58ge3Hh<Spread<Vector3>>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(node_context_Out_2.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "MxuAa1mC33PWIFK4tmipVz"));
+            _p_MxuAa1mC33PWIFK4tmipVz = PLYReader_AfSBUI3HW0nSNmU58ge3Hh<Spread<Vector3>>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(Node_Context.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "MxuAa1mC33PWIFK4tmipVz"));
             DynamicMesh_Indexed_OpsqMbvJ911LsisFUqPGJJ<Spread<VertexPositionNormalTexture>, Spread<int>> _p_U5bQT4tAOjRROf8EtEKH7l = __p_U5bQT4tAOjRROf8EtEKH7l;
-            _p_U5bQT4tAOjRROf8EtEKH7l = DynamicMesh_Indexed_OpsqMbvJ911LsisFUqPGJJ<Spread<VertexPositionNormalTexture>, Spread<int>>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(node_context_Out_2.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "U5bQT4tAOjRROf8EtEKH7l"));
+            _p_U5bQT4tAOjRROf8EtEKH7l = DynamicMesh_Indexed_OpsqMbvJ911LsisFUqPGJJ<Spread<VertexPositionNormalTexture>, Spread<int>>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(Node_Context.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "U5bQT4tAOjRROf8EtEKH7l"));
             _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.VertexDeclaration.Pos3Norm3Tex2_T5nlQ9NTaLdQAGRzwKUdRc _p_DBgbO3l9I2mPCjJvx4rb5L = __p_DBgbO3l9I2mPCjJvx4rb5L;
-            _p_DBgbO3l9I2mPCjJvx4rb5L = _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.VertexDeclaration.Pos3Norm3Tex2_T5nlQ9NTaLdQAGRzwKUdRc.Create(node_context_Out_2.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "DBgbO3l9I2mPCjJvx4rb5L"));
+            _p_DBgbO3l9I2mPCjJvx4rb5L = _VL_Stride_Runtime_TypeForwards_.Stride.API.Graphics.VertexDeclaration.Pos3Norm3Tex2_T5nlQ9NTaLdQAGRzwKUdRc.Create(Node_Context.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "DBgbO3l9I2mPCjJvx4rb5L"));
             PLYReader_Mesh_G5AGeBLQAOuKtI50Dd0du5 instance = this;
             instance.__p_MxuAa1mC33PWIFK4tmipVz = _p_MxuAa1mC33PWIFK4tmipVz;
             instance.__p_U5bQT4tAOjRROf8EtEKH7l = _p_U5bQT4tAOjRROf8EtEKH7l;

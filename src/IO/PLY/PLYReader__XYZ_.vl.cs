@@ -122,8 +122,7 @@ namespace _VL_IO_PLY_.IO.PLY
         public PLYReader_XYZ_RcusATXZIVxCD5WvDWBQFg __Create__(VL.Core.NodeContext Node_Context)
         {
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var Node_Context_ = Node_Context;
-                __p_CIywyCkSSEfLMXOjHpXpEQ = PLYReader_AfSBUI3HW0nSNmU58ge3Hh<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(Node_Context_.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "CIywyCkSSEfLMXOjHpXpEQ"));
+                __p_CIywyCkSSEfLMXOjHpXpEQ = PLYReader_AfSBUI3HW0nSNmU58ge3Hh<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector3>>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(Node_Context.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "CIywyCkSSEfLMXOjHpXpEQ"));
 
             __slot_R4xP7jHaIjuNtnPJBTxTda = _VL_Collections_.Collections.Spread._Operations_.CreateDefault<Stride.Core.Mathematics.Vector3>();
             return this;

@@ -90,10 +90,9 @@ namespace _VL_IO_PLY_.IO.PLY
         [VL.Core.CompilerServices.Smell(SymbolSmell.Internal)]
         public PLYReader_XYZ_Normals_JpX2Se5R2fnX2eteZNQ7nE __Create__(NodeContext Node_Context)
         {
-            NodeContext __result_subcontext__ = Node_Context;
             RuntimeHelpers.EnsureSufficientExecutionStack();
             var reader = this.__p_Opk2jim7WjIRsIQFCmwxFA;
-            reader = PLYReader_AfSBUI3HW0nSNmU58ge3Hh<V3P_V3N_R>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(__result_subcontext__.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb","Opk2jim7WjIRsIQFCmwxFA"));
+            reader = PLYReader_AfSBUI3HW0nSNmU58ge3Hh<V3P_V3N_R>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(Node_Context.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb","Opk2jim7WjIRsIQFCmwxFA"));
             var __result__ = this;
             __result__.__p_Opk2jim7WjIRsIQFCmwxFA = reader;
             return __result__;
@@ -148,7 +147,7 @@ namespace _VL_IO_PLY_.IO.PLY
             if (this.__GetContext__().IsImmutable)
             {
                 var __result__ = this;
-                if (!EqualityComparer<PLYReader_AfSBUI3HW0nSNmU58ge3Hh<V3P_V3N_R>>.Default.Equals(__p_Opk2jim7WjIRsIQFCmwxFA, this.__p_Opk2jim7WjIRsIQFCmwxFA)) {__result__ = new PLYReader_XYZ_Normals_JpX2Se5R2fnX2eteZNQ7nE(this); __result__.__p_Opk2jim7WjIRsIQFCmwxFA=__p_Opk2jim7WjIRsIQFCmwxFA;};
+                if (!EqualityComparer<PLYReader_AfSBUI3HW0nSNmU58ge3Hh<V3P_V3N_R>>.Default.Equals(__p_Opk2jim7WjIRsIQFCmwxFA, this.__p_Opk2jim7WjIRsIQFCmwxFA)) {__result__ = new PLYReader_XYZ_Normals_JpX2Se5R2fnX2eteZNQ7nE(this); __result__.__p_Opk2jim7WjIRsIQFCmwxFA=__p_Opk2jim7WjIRsIQFCmwxFA;}
                 return __result__;
             }
             else

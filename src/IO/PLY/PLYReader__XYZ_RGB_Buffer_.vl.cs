@@ -88,7 +88,7 @@ namespace _VL_IO_PLY_.IO.PLY
                     selected.__p_K8OaFjY8UUADJTxkyjggmG = __p_K8OaFjY8UUADJTxkyjggmG;
                     selected.__p_MkEladv7c54NcfH6zM6u2L = __p_MkEladv7c54NcfH6zM6u2L;
                     selected.__p_BtFt1TT1P4OXKUJtYuS51x = __p_BtFt1TT1P4OXKUJtYuS51x;
-                };
+                }
                 result = selected;
             }
             else
@@ -96,39 +96,35 @@ namespace _VL_IO_PLY_.IO.PLY
                 this.__p_K8OaFjY8UUADJTxkyjggmG = __p_K8OaFjY8UUADJTxkyjggmG;
                 this.__p_MkEladv7c54NcfH6zM6u2L = __p_MkEladv7c54NcfH6zM6u2L;
                 this.__p_BtFt1TT1P4OXKUJtYuS51x = __p_BtFt1TT1P4OXKUJtYuS51x;
-            };
+            }
             return result;
         }
         
         [VL.Core.CompilerServices.Smell(VL.Core.SymbolSmell.Internal)]
         public PLYReader_XYZ_RGB_Buffer_ARQB5Ks4yzKJMKn1NRw9Rt __Create__(VL.Core.NodeContext Node_Context)
         {
-            var Node_Context_Typed = Node_Context;
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var __p_K8OaFjY8UUADJTxkyjggmG = this.__p_K8OaFjY8UUADJTxkyjggmG;
-            __p_K8OaFjY8UUADJTxkyjggmG = PLYReader_AfSBUI3HW0nSNmU58ge3Hh<V4P_RGB_R>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(Node_Context_Typed.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "K8OaFjY8UUADJTxkyjggmG"));
+            __p_K8OaFjY8UUADJTxkyjggmG = PLYReader_AfSBUI3HW0nSNmU58ge3Hh<V4P_RGB_R>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(Node_Context.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "K8OaFjY8UUADJTxkyjggmG"));
             var __p_MkEladv7c54NcfH6zM6u2L = this.__p_MkEladv7c54NcfH6zM6u2L;
-            __p_MkEladv7c54NcfH6zM6u2L = _VL_Stride_Graphics_.Stride.Buffers.ImmutableBuffer_UzEm5Ymj4cZN8XONjvbNX9<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector4>>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(Node_Context_Typed.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "MkEladv7c54NcfH6zM6u2L"));
+            __p_MkEladv7c54NcfH6zM6u2L = _VL_Stride_Graphics_.Stride.Buffers.ImmutableBuffer_UzEm5Ymj4cZN8XONjvbNX9<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector4>>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(Node_Context.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "MkEladv7c54NcfH6zM6u2L"));
             var __p_BtFt1TT1P4OXKUJtYuS51x = this.__p_BtFt1TT1P4OXKUJtYuS51x;
-            __p_BtFt1TT1P4OXKUJtYuS51x = _VL_Stride_Graphics_.Stride.Buffers.ImmutableBuffer_UzEm5Ymj4cZN8XONjvbNX9<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4>>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(Node_Context_Typed.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "BtFt1TT1P4OXKUJtYuS51x"));
-            PLYReader_XYZ_RGB_Buffer_ARQB5Ks4yzKJMKn1NRw9Rt __selected__;
-            __selected__ = this;
-            __selected__.__p_K8OaFjY8UUADJTxkyjggmG = __p_K8OaFjY8UUADJTxkyjggmG;
-            __selected__.__p_MkEladv7c54NcfH6zM6u2L = __p_MkEladv7c54NcfH6zM6u2L;
-            __selected__.__p_BtFt1TT1P4OXKUJtYuS51x = __p_BtFt1TT1P4OXKUJtYuS51x;
+            __p_BtFt1TT1P4OXKUJtYuS51x = _VL_Stride_Graphics_.Stride.Buffers.ImmutableBuffer_UzEm5Ymj4cZN8XONjvbNX9<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4>>.Create<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>(Node_Context.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "BtFt1TT1P4OXKUJtYuS51x"));
+            this.__p_K8OaFjY8UUADJTxkyjggmG = __p_K8OaFjY8UUADJTxkyjggmG;
+            this.__p_MkEladv7c54NcfH6zM6u2L = __p_MkEladv7c54NcfH6zM6u2L;
+            this.__p_BtFt1TT1P4OXKUJtYuS51x = __p_BtFt1TT1P4OXKUJtYuS51x;
             
-            return __selected__;
+            return this;
             
         }
         
         [VL.Core.CompilerServices.Smell(VL.Core.SymbolSmell.Internal)]
         public PLYReader_XYZ_RGB_Buffer_ARQB5Ks4yzKJMKn1NRw9Rt __CreateDefault__()
         {
-            var __self__ = this;
             __p_K8OaFjY8UUADJTxkyjggmG = PLYReader_AfSBUI3HW0nSNmU58ge3Hh<V4P_RGB_R>.CreateDefault();
             __p_MkEladv7c54NcfH6zM6u2L = _VL_Stride_Graphics_.Stride.Buffers.ImmutableBuffer_UzEm5Ymj4cZN8XONjvbNX9<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Vector4>>.CreateDefault<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>();
             __p_BtFt1TT1P4OXKUJtYuS51x = _VL_Stride_Graphics_.Stride.Buffers.ImmutableBuffer_UzEm5Ymj4cZN8XONjvbNX9<VL.Lib.Collections.Spread<Stride.Core.Mathematics.Color4>>.CreateDefault<__AdaptiveImplementations__E3IcrP1C8NQL8Dyq9Idghb>();
-            return __self__;
+            return this;
         }
         
         public void Dispose()
@@ -146,7 +142,7 @@ namespace _VL_IO_PLY_.IO.PLY
         
         void global::System.IDisposable.Dispose()
         {
-            using var __vlframe = this.__GetAppHost__().MakeCurrentIfNone();;
+            using var __vlframe = this.__GetAppHost__().MakeCurrentIfNone();
             Dispose();
         }
         public PLYReader_XYZ_RGB_Buffer_ARQB5Ks4yzKJMKn1NRw9Rt() : base()
@@ -181,7 +177,7 @@ namespace _VL_IO_PLY_.IO.PLY
                     selected.__p_K8OaFjY8UUADJTxkyjggmG = __p_K8OaFjY8UUADJTxkyjggmG;
                     selected.__p_MkEladv7c54NcfH6zM6u2L = __p_MkEladv7c54NcfH6zM6u2L;
                     selected.__p_BtFt1TT1P4OXKUJtYuS51x = __p_BtFt1TT1P4OXKUJtYuS51x;
-                };
+                }
                 result = selected;
             }
             else
@@ -189,7 +185,7 @@ namespace _VL_IO_PLY_.IO.PLY
                 this.__p_K8OaFjY8UUADJTxkyjggmG = __p_K8OaFjY8UUADJTxkyjggmG;
                 this.__p_MkEladv7c54NcfH6zM6u2L = __p_MkEladv7c54NcfH6zM6u2L;
                 this.__p_BtFt1TT1P4OXKUJtYuS51x = __p_BtFt1TT1P4OXKUJtYuS51x;
-            };
+            }
             return result;
         }
         protected override object? __ReadProperty__(string key)

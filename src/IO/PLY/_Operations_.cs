@@ -887,9 +887,7 @@ namespace _VL_IO_PLY_.IO.PLY
                     int nextOffset;
                     if (matches)
                     {
-                        string stripped;
-                        stripped = line.Substring(Identifier_In.Length);
-                        text = stripped;
+                        text = line.Substring(Identifier_In.Length);
                         int incremented;
                         _CoreLibBasics_.Primitive.Integer32._Operations_.Inc(offset, out incremented);
                         nextOffset = incremented;
@@ -1070,8 +1068,7 @@ namespace _VL_IO_PLY_.IO.PLY
         [VL.Core.CompilerServices.SmellAttribute((VL.Core.SymbolSmell)16)]
         public static void ParseBinaryBody<T, AdM>(VL.Lib.Collections.Spread<byte> Input_In, PLYHeader_R Header_In, [VL.AppServices.CompilerServices.SerializedDefaultValueAttribute("True", false)] bool Reverse_Face_Winding_In, out System.Tuple<T, Stride.Core.Mathematics.BoundingBox, VL.Lib.Collections.Spread<int>> Output_Out) where AdM : struct, IAdaptiveBinaryVertices<T>
         {
-            AdM adaptive;
-            adaptive = default(AdM);
+            AdM adaptive = default(AdM);
             bool isBigEndian;
             int vertexCount;
             VL.Lib.Collections.Spread<string> vertexElementTypes;
