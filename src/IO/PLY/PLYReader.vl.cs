@@ -210,10 +210,10 @@ namespace _VL_IO_PLY_.IO.PLY
             var __slot_SkJYK5ps0YeO0FA12kXloo_In = PLYReader_AfSBUI3HW0nSNmU58ge3Hh<T>.__slot_SkJYK5ps0YeO0FA12kXloo;
             var __p_DkjoulJwd0cMR3Y6JzRtdJ = this.__p_DkjoulJwd0cMR3Y6JzRtdJ;
             var Changed_Node_Out = __p_DkjoulJwd0cMR3Y6JzRtdJ.Update(Reverse_Face_Winding_In, out var Changed_Out, out var Clock_Out);
-            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(Read_In, Changed_Out, out var OR_Out_F5WkbLOPtAtMO7PWmqYuzM);
-            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(OR_Out_F5WkbLOPtAtMO7PWmqYuzM, __slot_SkJYK5ps0YeO0FA12kXloo_In, out var OR_Out_KtQ0xYxKAUuWWwUIXqWmXK);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(Read_In, Changed_Out, out var Read_Or_Changed_Out);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(Read_Or_Changed_Out, __slot_SkJYK5ps0YeO0FA12kXloo_In, out var Read_Out);
             var __p_RxPWoNGTjOrQaHryDUMzkB = this.__p_RxPWoNGTjOrQaHryDUMzkB;
-            var FileReader_Reactive_Out = __p_RxPWoNGTjOrQaHryDUMzkB.Update(File_Path_In, OR_Out_KtQ0xYxKAUuWWwUIXqWmXK, out var Data_Out, out var Progress_Out, out var On_Error_Out, out var On_Completed_Out_PNvSurMnxWkM8AMb6iWK9e);
+            var FileReader_Reactive_Out = __p_RxPWoNGTjOrQaHryDUMzkB.Update(File_Path_In, Read_Out, out var Data_Out, out var Progress_Out, out var On_Error_Out, out var FileReader_On_Completed_Out);
             var __p_RkHxain8KaCFBT73VHxH48 = this.__p_RkHxain8KaCFBT73VHxH48;
             var appHost = VL.Core.AppHost.Current;
             _VL_Reactive_.Reactive.ForEach._Operations_.Update_H<object, VL.Lib.Collections.Spread<byte>, System.ValueTuple<PLYHeader_R, PLYData_R<T>>>(__p_RkHxain8KaCFBT73VHxH48, Data_Out, false, () =>
@@ -257,8 +257,8 @@ namespace _VL_IO_PLY_.IO.PLY
                     _IfSw_1_Out = IfSw_0_Out;
                 }
                 var IfSw_1_Out = _IfSw_1_Out;
-                _CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.Tuple_Split<T, Stride.Core.Mathematics.BoundingBox, VL.Lib.Collections.Spread<int>>(IfSw_1_Out, out var Vertices_Out_6wHMRvLLHNP98VqPF9x2jn, out var BoundingBox_Out_A0BwcKUbM88MknF9BanYJL, out var Faces_Out_B3twnu3bxfBNfaTnvlLjR1);
-                var Create_Out = PLYData_R<T>.Create<AdM>(__context__.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "PpNsTHY1DE9VIz2yqq9y6X"), Vertices_Out_6wHMRvLLHNP98VqPF9x2jn, BoundingBox_Out_A0BwcKUbM88MknF9BanYJL, Faces_Out_B3twnu3bxfBNfaTnvlLjR1);
+                _CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.Tuple_Split<T, Stride.Core.Mathematics.BoundingBox, VL.Lib.Collections.Spread<int>>(IfSw_1_Out, out var Parsed_Vertices, out var Parsed_BoundingBox, out var Parsed_Faces);
+                var Create_Out = PLYData_R<T>.Create<AdM>(__context__.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "PpNsTHY1DE9VIz2yqq9y6X"), Parsed_Vertices, Parsed_BoundingBox, Parsed_Faces);
                 _CoreLibBasics_.Primitive.ValueTuple__2_Items._Operations_.ValueTuple_Create<PLYHeader_R, PLYData_R<T>>(h_Out, Create_Out, out var ValueTuple_Create_Out);
                 return System.Tuple.Create<object, System.ValueTuple<PLYHeader_R, PLYData_R<T>>>(Restore_Out, ValueTuple_Create_Out);
             }, out var ForEach_Out, out var Output_Out);
@@ -267,11 +267,11 @@ namespace _VL_IO_PLY_.IO.PLY
             _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<System.ValueTuple<PLYHeader_R, PLYData_R<T>>>(__p_OCS0h5N2SvRVgD8G2Cqj35, out __p_OCS0h5N2SvRVgD8G2Cqj35, out var GetData_Out, out var HasValue_Out);
             _CoreLibBasics_.Primitive.ValueTuple__2_Items._Operations_.ValueTuple_Split<PLYHeader_R, PLYData_R<T>>(GetData_Out, out var Header, out var Data);
             Data.Split(out var Vertices, out var BoundingBox, out var Faces);
-            var Split_Out_Gav0Y7lsMinO9Gjm1SK6zX = Header.Split(out var Flag, out var Comments, out var Object_Infos, out var Has_Normals, out var Vertex_Count, out var Vertex_Element_Types, out var Vertex_Element_Names, out var Face_Count, out var Vertex_Elements, out var Max_Vertex_Element_Bytes);
+            var Split_Out = Header.Split(out var Flag, out var Comments, out var Object_Infos, out var Has_Normals, out var Vertex_Count, out var Vertex_Element_Types, out var Vertex_Element_Names, out var Face_Count, out var Vertex_Elements, out var Max_Vertex_Element_Bytes);
             Vertices_Out = Vertices;
             BoundingBox_Out = BoundingBox;
             Faces_Out = Faces;
-            Header_Out = Split_Out_Gav0Y7lsMinO9Gjm1SK6zX;
+            Header_Out = Split_Out;
             Comments_Out = Comments;
             Object_Infos_Out = Object_Infos;
             Vertex_Element_Names_Out = Vertex_Element_Names;
