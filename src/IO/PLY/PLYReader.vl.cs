@@ -225,15 +225,15 @@ namespace _VL_IO_PLY_.IO.PLY
                 using var _ = appHost.MakeCurrentIfNone();
                 var Restore_Out = VL.AppServices.CompilationHelper.Restore<PLYReader_AfSBUI3HW0nSNmU58ge3Hh<T>.__PWBbGi3VICfM9dm5GSxl4V>(s, __context__);
                 _Operations_.ReadHeader(Input_1_In, out var header_Out, out var length_Out);
-                _Operations_.ParseHeader(header_Out, out var success_Out, out var h_Out);
-                _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(success_Out, out var NOT_Out);
+                _Operations_.ParseHeader(header_Out, out var Is_Binary_Out, out var Parsed_Header);
+                _CoreLibBasics_.Primitive.Boolean._Operations_.NOT(Is_Binary_Out, out var NOT_Out);
                 _VL_Collections_.Collections.Spread._Operations_.Skip<byte>(Input_1_In, length_Out, out var Skip_Out);
                 var data_Out = _CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.CreateDefault<T, Stride.Core.Mathematics.BoundingBox, VL.Lib.Collections.Spread<int>, AdM>();
                 System.Tuple<T, Stride.Core.Mathematics.BoundingBox, VL.Lib.Collections.Spread<int>> _IfSw_0_Out = null;
-                if (success_Out)
+                if (Is_Binary_Out)
                 {
                     var ParseBinaryBody_Out = default(System.Tuple<T, Stride.Core.Mathematics.BoundingBox, VL.Lib.Collections.Spread<int>>);
-                    _Operations_.ParseBinaryBody<T, AdM>(Skip_Out, h_Out, Reverse_Face_Winding_In, out ParseBinaryBody_Out);
+                    _Operations_.ParseBinaryBody<T, AdM>(Skip_Out, Parsed_Header, Reverse_Face_Winding_In, out ParseBinaryBody_Out);
                     _IfSw_0_Out = ParseBinaryBody_Out;
                 }
                 else
@@ -249,7 +249,7 @@ namespace _VL_IO_PLY_.IO.PLY
                     _CoreLibBasics_.Primitive.String._Operations_.FromBytes(Skip_Out, PLYReader_AfSBUI3HW0nSNmU58ge3Hh<T>.__v_AEn1VenBdJ5MeMdVpWYXv5, out FromBytes_Out);
                     var SplitToLines_Out = new VL.Lib.Collections.Spread<string>();
                     _CoreLibBasics_.Primitive.String._Operations_.SplitToLines(FromBytes_Out, false, out SplitToLines_Out);
-                    _Operations_.ParseAsciiBody<T, AdM>(SplitToLines_Out, h_Out, Reverse_Face_Winding_In, out ParseAsciiBody_Out);
+                    _Operations_.ParseAsciiBody<T, AdM>(SplitToLines_Out, Parsed_Header, Reverse_Face_Winding_In, out ParseAsciiBody_Out);
                     _IfSw_1_Out = ParseAsciiBody_Out;
                 }
                 else
@@ -259,7 +259,7 @@ namespace _VL_IO_PLY_.IO.PLY
                 var IfSw_1_Out = _IfSw_1_Out;
                 _CoreLibBasics_.Primitive.Tuple__3_Items._Operations_.Tuple_Split<T, Stride.Core.Mathematics.BoundingBox, VL.Lib.Collections.Spread<int>>(IfSw_1_Out, out var Parsed_Vertices, out var Parsed_BoundingBox, out var Parsed_Faces);
                 var Create_Out = PLYData_R<T>.Create<AdM>(__context__.CreateSubContext("E3IcrP1C8NQL8Dyq9Idghb", "PpNsTHY1DE9VIz2yqq9y6X"), Parsed_Vertices, Parsed_BoundingBox, Parsed_Faces);
-                _CoreLibBasics_.Primitive.ValueTuple__2_Items._Operations_.ValueTuple_Create<PLYHeader_R, PLYData_R<T>>(h_Out, Create_Out, out var ValueTuple_Create_Out);
+                _CoreLibBasics_.Primitive.ValueTuple__2_Items._Operations_.ValueTuple_Create<PLYHeader_R, PLYData_R<T>>(Parsed_Header, Create_Out, out var ValueTuple_Create_Out);
                 return System.Tuple.Create<object, System.ValueTuple<PLYHeader_R, PLYData_R<T>>>(Restore_Out, ValueTuple_Create_Out);
             }, out var ForEach_Out, out var Output_Out);
             var __p_OCS0h5N2SvRVgD8G2Cqj35 = this.__p_OCS0h5N2SvRVgD8G2Cqj35;
@@ -267,7 +267,7 @@ namespace _VL_IO_PLY_.IO.PLY
             _VL_Reactive_.Reactive.HoldLatest._Operations_.GetData_H<System.ValueTuple<PLYHeader_R, PLYData_R<T>>>(__p_OCS0h5N2SvRVgD8G2Cqj35, out __p_OCS0h5N2SvRVgD8G2Cqj35, out var GetData_Out, out var HasValue_Out);
             _CoreLibBasics_.Primitive.ValueTuple__2_Items._Operations_.ValueTuple_Split<PLYHeader_R, PLYData_R<T>>(GetData_Out, out var Header, out var Data);
             Data.Split(out var Vertices, out var BoundingBox, out var Faces);
-            var Split_Out = Header.Split(out var Flag, out var Comments, out var Object_Infos, out var Has_Normals, out var Vertex_Count, out var Vertex_Element_Types, out var Vertex_Element_Names, out var Face_Count, out var Vertex_Elements, out var Max_Vertex_Element_Bytes);
+            var Split_Out = Header.Split(out var Is_Ascii, out var Comments, out var Object_Infos, out var Is_BigEndian, out var Vertex_Count, out var Vertex_Element_Types, out var Vertex_Element_Names, out var Vertex_Byte_Count, out var Face_Count, out var Face_Index_Byte_Count);
             Vertices_Out = Vertices;
             BoundingBox_Out = BoundingBox;
             Faces_Out = Faces;
